@@ -32,4 +32,9 @@ public class BannerKontrol : MonoBehaviour
             reklamdurum = false;
         }
     }
+
+    void OnDestroy()
+    {
+        reklamObjesi.Destroy();
+    }
 }

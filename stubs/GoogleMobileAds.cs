@@ -1,4 +1,6 @@
-// Stand-in for Google Mobile Ads: no ad is fetched; the banner prints what it is told.
+// Stand-in for Google Mobile Ads: the banner prints what it is told.
+using static System.Console;
+
 namespace GoogleMobileAds.Api;
 
 public enum AdSize { Banner }
@@ -15,11 +17,13 @@ public class AdRequest
 
 public class BannerView
 {
-    public BannerView(string adUnitId, AdSize size, AdPosition position) => Console.WriteLine($"{size} at {position}");
+    public BannerView(string adUnitId, AdSize size, AdPosition position) => WriteLine($"{size} at {position}");
 
-    public void LoadAd(AdRequest request) => Console.WriteLine("ad requested");
+    public void LoadAd(AdRequest request) => WriteLine("ad requested");
 
-    public void Show() => Console.WriteLine("shown");
+    public void Show() => WriteLine("shown");
 
-    public void Hide() => Console.WriteLine("hidden");
+    public void Hide() => WriteLine("hidden");
+
+    public void Destroy() => WriteLine("destroyed");
 }

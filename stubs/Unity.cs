@@ -2,8 +2,7 @@
 #:include ../src/*.cs
 #:include GoogleMobileAds.cs
 #:property Nullable=disable
-#:property PublishAot=false
-// Stand-in for Unity: makes the script, sends it Start, then Update once a frame.
+// Stand-in for Unity: sends the script Start, Update each frame, then OnDestroy.
 using System.Reflection;
 
 var script = new BannerKontrol();
@@ -12,10 +11,11 @@ foreach (var arg in args)
 {
     BannerKontrol.durum = int.Parse(arg);
     Send("Update");
-    Console.WriteLine("reklamdurum " + BannerKontrol.reklamdurum);
+    Console.WriteLine(BannerKontrol.reklamdurum);
 }
+Send("OnDestroy");
 
-void Send(string message) => typeof(BannerKontrol).GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(script, null);
+void Send(string message) => typeof(BannerKontrol).GetMethod(message, BindingFlags.NonPublic | BindingFlags.Instance)?.Invoke(script, []);
 
 namespace UnityEngine
 {
